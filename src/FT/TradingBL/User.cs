@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace FT.TradingBL
+{
+    public class User
+    {
+        public Dictionary<string, string> ExchangesAllowed { get; set; }
+    }
+}

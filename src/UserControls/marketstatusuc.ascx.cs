@@ -34,14 +34,6 @@ public  class UserControls_MarketStatusUC : FT.BaseUC
     protected HtmlTableRow tdNSEOTS;
     protected HtmlTableRow tdMSXFIM;
 
-    protected new System.Web.Profile.DefaultProfile Profile
-    {
-        get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
-    }
-    protected new ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
-    }
     protected void Page_Load(object sender, EventArgs e)
     {
 

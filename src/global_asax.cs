@@ -1,8 +1,0 @@
-using System.Web;
-
-namespace ASP
-{
-    public class global_asax : HttpApplication
-    {
-    }
-}
